@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class TimedObjectDestructor : MonoBehaviour
 {
+    public float timeOut;
+    public bool detachChildren;
     public TimedObjectDestructor() { timeOut = 1.0f; }
 
     public virtual void Awake()

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class OnTouch : MonoBehaviour
 {
+	private Camera cam;
+	private GameObject lastHitObject;
 	public OnTouch() {}
 	
 	public virtual void  Start ()
