@@ -15,7 +15,7 @@ public partial class OnTouch : MonoBehaviour
 	
 	public virtual void  Update ()
 	{
-		RaycastHit hit = new RaycastHit();
+		RaycastHit hit;
 		for (int i = 0; i < Input.touchCount; i++)
 		{
 			Touch touch = Input.GetTouch(i);
