@@ -6,7 +6,6 @@ public partial class OnTouch : MonoBehaviour
 {
 	private Camera cam;
 	private GameObject lastHitObject;
-	public OnTouch() {}
 	
 	public virtual void  Start ()
 	{
